@@ -1749,5 +1749,195 @@ namespace KotOR
             if (Dark_Side_Mastery_Checkbox.Checked == true)
                 Light_Side_Mastery_Checkbox.Checked = false;
         }
+
+        /* ################################################################ */
+        /* Functions for the calculation                                    */
+        /* ################################################################ */
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            int mh_left = 0; int mh_base = 0; int mh_right = 0;
+            int oh_left = 0; int oh_base = 0; int oh_right = 0;
+            my_get_crystal_numbers(ref mh_left, ref mh_base, ref mh_right, ref oh_left, ref oh_base, ref oh_right);
+
+            bool oh_used = (OH_Lightsaber_Box.Text != "None" && MH_Lightsaber_Box.Text != "Double Bladed");
+            string unknown = "";
+
+            if (mh_left == -1)
+                unknown = "Main Hand Left Crystal: " + MH_Left_Crystal_Box.Text;
+            else if (mh_base == -1)
+                unknown = "Main Hand Base Crystal: " + MH_Base_Crystal_Box.Text;
+            else if (mh_right == -1)
+                unknown = "Main Hand Right Crystal: " + MH_Right_Crystal_Box.Text;
+            else if (oh_used && oh_left == -1)
+                unknown = "Off Hand Left Crystal: " + OH_Left_Crystal_Box.Text;
+            else if (oh_used && oh_base == -1)
+                unknown = "Off Hand Base Crystal: " + OH_Base_Crystal_Box.Text;
+            else if (oh_used && oh_right == -1)
+                unknown = "Off Hand Right Crystal: " + OH_Right_Crystal_Box.Text;
+
+            if (unknown != "")
+            {
+                ResultBox.AppendText("Unknown crystal in " + unknown + "\n");
+                return;
+            }
+
+            my_get_dpr(MH_Lightsaber_Box.Text, mh_left, mh_base, mh_right, OH_Lightsaber_Box.Text, oh_left, oh_base, oh_right, true);
+        }
+
+        /* adds the two lens crystals of one weapon; returns the dexterity bonus */
+        private int my_get_lens_values(int left, int base_crystal, int right, ref int ab, ref double dam, ref double critbonus, ref bool keen)
+        {
+            int[] lens = { left, right };
+            int dex_bonus = 0;
+
+            for (int i = 0; i < 2; i++)
+            {
+                int ab_change = 0; double dam_min_change = 0; double dam_max_change = 0; double dam_crit = 0; bool keen_change = false;
+
+                dex_bonus += my_get_crystal_values(lens[i], base_crystal, ref ab_change, ref dam_min_change, ref dam_max_change, ref dam_crit, ref keen_change);
+                ab += ab_change;
+                dam += (dam_min_change + dam_max_change) / 2;
+                critbonus += dam_crit;
+                if (keen_change == true)
+                    keen = true;
+            }
+            return dex_bonus;
+        }
+
+        /* average damage and threat of a lightsaber; keen doubles the threat range */
+        private int my_get_saber_values(string saber, bool keen, ref double dam)
+        {
+            int threat;
+
+            if (saber == "Double Bladed")
+            {
+                dam += 11;
+                threat = 20;
+            }
+            else if (saber == "Normal")
+            {
+                dam += 9;
+                threat = 19;
+            }
+            else
+            {
+                dam += 7;
+                threat = 19;
+            }
+
+            if (keen == true)
+                threat = 21 - (21 - threat) * 2;
+            return threat;
+        }
+
+        /* damage per round of one weapon configuration, for the character and enemy on the form */
+        private double my_get_dpr(string mh_saber, int mh_left, int mh_base, int mh_right, string oh_saber, int oh_left, int oh_base, int oh_right, bool write_result)
+        {
+            /* the second blade of the double bladed saber is the off hand attack */
+            if (mh_saber == "Double Bladed")
+            {
+                oh_saber = mh_saber; oh_left = mh_left; oh_base = mh_base; oh_right = mh_right;
+            }
+
+            int mh_ab = 0; double mh_dam = 0; double mh_crit = 0; bool mh_keen = false;
+            int oh_ab = 0; double oh_dam = 0; double oh_crit = 0; bool oh_keen = false;
+
+            int dex_bonus = my_get_lens_values(mh_left, mh_base, mh_right, ref mh_ab, ref mh_dam, ref mh_crit, ref mh_keen);
+            if (oh_saber != "None")
+            {
+                int oh_dex_bonus = my_get_lens_values(oh_left, oh_base, oh_right, ref oh_ab, ref oh_dam, ref oh_crit, ref oh_keen);
+                if (mh_saber != "Double Bladed")
+                    dex_bonus += oh_dex_bonus;
+            }
+
+            /* attributes */
+            int strength = (int)Strength_UpDown.Value;
+            int dexterity = (int)Dexterity_UpDown.Value + dex_bonus;
+            if (Force_Valor_CheckBox.Checked == true)
+            {
+                strength += (int)Force_Valor_UpDown.Value;
+                dexterity += (int)Force_Valor_UpDown.Value;
+            }
+            if (Light_Side_Mastery_Checkbox.Checked == true && Jedi_Class_Box.Text == "Guardian")
+                strength += 3;
+            if (Dark_Side_Mastery_Checkbox.Checked == true && Jedi_Class_Box.Text == "Sentinel")
+                dexterity += 3;
+            int str_mod = (int)Math.Floor((strength - 10) / 2.0);
+            int dex_mod = (int)Math.Floor((dexterity - 10) / 2.0);
+
+            /* base attack bonus */
+            int bab;
+            if (Base_Class_Box.Text == "Soldier")
+                bab = (int)Base_Level_UpDown.Value;
+            else
+                bab = (int)Base_Level_UpDown.Value * 3 / 4;
+            if (Jedi_Class_Box.Text == "Guardian")
+                bab += (int)Jedi_Level_UpDown.Value;
+            else
+                bab += (int)Jedi_Level_UpDown.Value * 3 / 4;
+
+            /* attack bonus and damage of both hands */
+            int ab = bab + Math.Max(str_mod, dex_mod) + (Weapon_Focus_CheckBox.Checked ? 1 : 0);
+            double dam = str_mod + (Weapon_Specialisation_CheckBox.Checked ? 2 : 0) - (Toughness_CheckBox.Checked ? 2 : 0);
+            if (Dark_Side_Mastery_Checkbox.Checked == true && Jedi_Class_Box.Text == "Guardian")
+                dam += 4.5;
+
+            if (Dueling_CheckBox.Checked == true && mh_saber == "Normal" && oh_saber == "None")
+                ab += 3;
+
+            /* two weapon penalty */
+            if (oh_saber != "None")
+            {
+                if (Two_Weapon_Fighting_CheckBox.Checked == false)
+                {
+                    mh_ab -= 6;
+                    oh_ab -= 10;
+                }
+                else if (oh_saber == "Short" || oh_saber == "Double Bladed")
+                {
+                    oh_ab -= 2;
+                }
+                else
+                {
+                    mh_ab -= 2;
+                    oh_ab -= 2;
+                }
+            }
+
+            /* expected damage of the attacks of one round */
+            mh_ab += ab;
+            mh_dam += dam;
+            int mh_threat = my_get_saber_values(mh_saber, mh_keen, ref mh_dam);
+            int mh_attacks = (Force_Speed_Box.Checked ? 3 : 1);
+            double mh_dpa = my_get_dpa(mh_ab, mh_dam, mh_crit, mh_threat);
+
+            int oh_threat = 0; double oh_dpa = 0;
+            if (oh_saber != "None")
+            {
+                oh_ab += ab;
+                oh_dam += dam;
+                oh_threat = my_get_saber_values(oh_saber, oh_keen, ref oh_dam);
+                oh_dpa = my_get_dpa(oh_ab, oh_dam, oh_crit, oh_threat);
+            }
+            double dpr = mh_attacks * mh_dpa + oh_dpa;
+
+            if (write_result == true)
+            {
+                string format = "{0,-10}{1,4}{2,9:0.00}{3,8}{4,10:0.00}\n";
+                string result = "Main Hand: " + mh_saber + " (" + MH_Left_Crystal_Box.Items[mh_left] + " / " + MH_Base_Crystal_Box.Items[mh_base] + " / " + MH_Right_Crystal_Box.Items[mh_right] + ")\n";
+                if (mh_saber != "Double Bladed")
+                    result += "Off Hand:  " + oh_saber + (oh_saber == "None" ? "" : " (" + OH_Left_Crystal_Box.Items[oh_left] + " / " + OH_Base_Crystal_Box.Items[oh_base] + " / " + OH_Right_Crystal_Box.Items[oh_right] + ")") + "\n";
+                result += String.Format("{0,-10}{1,4}{2,9}{3,8}{4,10}\n", "Attack", "AB", "Damage", "Threat", "Expected");
+
+                for (int i = 0; i < mh_attacks; i++)
+                    result += String.Format(format, "Main Hand", mh_ab, mh_dam, mh_threat + "-20", mh_dpa);
+                if (oh_saber != "None")
+                    result += String.Format(format, "Off Hand", oh_ab, oh_dam, oh_threat + "-20", oh_dpa);
+
+                ResultBox.AppendText(result + String.Format("Damage per round: {0:0.00}\n\n", dpr));
+            }
+            return dpr;
+        }
     }
 }
