@@ -1756,6 +1756,12 @@ namespace KotOR
 
         private void button1_Click(object sender, EventArgs e)
         {
+            if (optimizeToolStripMenuItem.Checked == true)
+            {
+                my_optimize_weapon_configuration();
+                return;
+            }
+
             int mh_left = 0; int mh_base = 0; int mh_right = 0;
             int oh_left = 0; int oh_base = 0; int oh_right = 0;
             my_get_crystal_numbers(ref mh_left, ref mh_base, ref mh_right, ref oh_left, ref oh_base, ref oh_right);
@@ -1783,6 +1789,102 @@ namespace KotOR
             }
 
             my_get_dpr(MH_Lightsaber_Box.Text, mh_left, mh_base, mh_right, OH_Lightsaber_Box.Text, oh_left, oh_base, oh_right, true);
+        }
+
+        /* searches the weapon configuration with the highest damage per round */
+        private void my_optimize_weapon_configuration()
+        {
+            bool[] groupbox_states = { groupBox1.Enabled, groupBox2.Enabled, groupBox3.Enabled, groupBox4.Enabled, groupBox5.Enabled, groupBox6.Enabled, groupBox7.Enabled, groupBox8.Enabled };
+            my_disable_all_groupboxes();
+            toolStripStatusLabel1.Text = "Optimizing weapon configuration...";
+            toolStripProgressBar1.Maximum = 2 * 3 * 15;
+            toolStripProgressBar1.Value = 0;
+            toolStripProgressBar1.Visible = true;
+
+            /* how often a lens crystal may appear; Bondar has no x2 item */
+            int[] max_count = new int[15];
+            max_count[0] = 1;
+            max_count[1] = (allowDamindX2ToolStripMenuItem.Checked ? 2 : 1);
+            max_count[2] = (allowEralamX2ToolStripMenuItem.Checked ? 2 : 1);
+            max_count[3] = (allowFirkrannX2ToolStripMenuItem.Checked ? 2 : 1);
+            max_count[4] = (allowJenruaxX2ToolStripMenuItem.Checked ? 2 : 1);
+            max_count[5] = (allowKraytDPX2ToolStripMenuItem.Checked ? 2 : 1);
+            max_count[6] = (allowLuxumX2ToolStripMenuItem.Checked ? 2 : 1);
+            max_count[7] = (allowNextorX2ToolStripMenuItem.Checked ? 2 : 1);
+            max_count[8] = (allowOpilaX2ToolStripMenuItem.Checked ? 2 : 1);
+            max_count[9] = (allowPhondX2ToolStripMenuItem.Checked ? 2 : 1);
+            max_count[10] = (allowRubatX2ToolStripMenuItem.Checked ? 2 : 1);
+            max_count[11] = (allowSapithX2ToolStripMenuItem.Checked ? 2 : 1);
+            max_count[12] = (allowSigilX2ToolStripMenuItem.Checked ? 2 : 1);
+            max_count[13] = (allowSolariX2ToolStripMenuItem.Checked ? 2 : 1);
+            max_count[14] = (allowUpariX2ToolStripMenuItem.Checked ? 2 : 1);
+
+            string[] mh_sabers = { "Double Bladed", "Normal" };
+            string[] oh_sabers = { "None", "Normal", "Short" };
+            double best_dpr = -1;
+            int best_mh_saber = 0; int best_oh_saber = 0;
+            int best_mh_left = 0; int best_mh_base = 0; int best_mh_right = 0;
+            int best_oh_left = 0; int best_oh_base = 0; int best_oh_right = 0;
+
+            for (int mh_saber = 0; mh_saber < 2; mh_saber++)
+            for (int mh_base = 0; mh_base < 3; mh_base++)
+            for (int mh_left = 0; mh_left < 15; mh_left++)
+            {
+                for (int mh_right = 0; mh_right < 15; mh_right++)
+                {
+                    if (my_crystals_allowed(max_count, mh_left, mh_right) == false)
+                        continue;
+
+                    /* the off hand group is not used with the double bladed saber; "None" has no crystals */
+                    int oh_saber_count = (mh_saber == 0 ? 1 : 3);
+                    for (int oh_saber = 0; oh_saber < oh_saber_count; oh_saber++)
+                    {
+                        int base_count = (oh_saber == 0 ? 1 : 3);
+                        int crystal_count = (oh_saber == 0 ? 1 : 15);
+                        for (int oh_base = 0; oh_base < base_count; oh_base++)
+                        {
+                            if (oh_base != 0 && oh_base == mh_base)
+                                continue;
+                            for (int oh_left = 0; oh_left < crystal_count; oh_left++)
+                            for (int oh_right = 0; oh_right < crystal_count; oh_right++)
+                            {
+                                if (oh_saber != 0 && my_crystals_allowed(max_count, mh_left, mh_right, oh_left, oh_right) == false)
+                                    continue;
+
+                                double dpr = my_get_dpr(mh_sabers[mh_saber], mh_left, mh_base, mh_right, oh_sabers[oh_saber], oh_left, oh_base, oh_right, false);
+                                if (dpr > best_dpr)
+                                {
+                                    best_dpr = dpr;
+                                    best_mh_saber = mh_saber; best_mh_left = mh_left; best_mh_base = mh_base; best_mh_right = mh_right;
+                                    best_oh_saber = oh_saber; best_oh_left = oh_left; best_oh_base = oh_base; best_oh_right = oh_right;
+                                }
+                            }
+                        }
+                    }
+                }
+                toolStripProgressBar1.Value++;
+                Application.DoEvents();
+            }
+
+            my_get_dpr(mh_sabers[best_mh_saber], best_mh_left, best_mh_base, best_mh_right, oh_sabers[best_oh_saber], best_oh_left, best_oh_base, best_oh_right, true);
+
+            toolStripProgressBar1.Visible = false;
+            my_restore_groupboxes(groupbox_states);
+            toolStripStatusLabel1.Text = "Optimization done";
+        }
+
+        /* false when a lens crystal appears more often than it may */
+        private bool my_crystals_allowed(int[] max_count, params int[] crystals)
+        {
+            int[] count = new int[15];
+
+            for (int i = 0; i < crystals.Length; i++)
+            {
+                count[crystals[i]]++;
+                if (count[crystals[i]] > max_count[crystals[i]])
+                    return false;
+            }
+            return true;
         }
 
         /* adds the two lens crystals of one weapon; returns the dexterity bonus */
