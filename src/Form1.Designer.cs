@@ -553,6 +553,7 @@ namespace KotOR
             this.Force_Valor_CheckBox.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.toolTip1.SetToolTip(this.Force_Valor_CheckBox, "Attribute Buff");
             this.Force_Valor_CheckBox.UseVisualStyleBackColor = true;
+            this.Force_Valor_CheckBox.CheckedChanged += new System.EventHandler(this.Force_Valor_CheckBox_CheckedChanged);
             // 
             // MH_Right_Crystal_Box
             // 
