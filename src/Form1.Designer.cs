@@ -1491,6 +1491,7 @@ namespace KotOR
             this.MainMenuStrip = this.menuStrip1;
             this.Name = "Form1";
             this.Text = "KotOR Calculator";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
             this.statusStrip1.ResumeLayout(false);
             this.statusStrip1.PerformLayout();
             this.menuStrip1.ResumeLayout(false);

@@ -1796,6 +1796,8 @@ namespace KotOR
         {
             bool[] groupbox_states = { groupBox1.Enabled, groupBox2.Enabled, groupBox3.Enabled, groupBox4.Enabled, groupBox5.Enabled, groupBox6.Enabled, groupBox7.Enabled, groupBox8.Enabled };
             my_disable_all_groupboxes();
+            menuStrip1.Enabled = false;
+            button1.Enabled = false;
             toolStripStatusLabel1.Text = "Optimizing weapon configuration...";
             toolStripProgressBar1.Maximum = 2 * 3 * 15;
             toolStripProgressBar1.Value = 0;
@@ -1870,7 +1872,16 @@ namespace KotOR
 
             toolStripProgressBar1.Visible = false;
             my_restore_groupboxes(groupbox_states);
+            menuStrip1.Enabled = true;
+            button1.Enabled = true;
             toolStripStatusLabel1.Text = "Optimization done";
+        }
+
+        /* the form stays open until the search is done */
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (toolStripProgressBar1.Visible == true)
+                e.Cancel = true;
         }
 
         /* false when a lens crystal appears more often than it may */

@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -64,6 +65,25 @@ namespace KotOR.Tests
                 Ui.Menu(form, "Tools", "Optimize Weapon configuration").PerformClick();
                 Assert.True(Ui.Get<GroupBox>(form, "groupBox1").Enabled);
                 Assert.False(Ui.Get<GroupBox>(form, "groupBox2").Enabled);
+            }
+        }
+
+        [Fact]
+        public void Menus_button_and_closing_wait_for_the_search()
+        {
+            using (var form = Ui.Open())
+            {
+                var button = Ui.Get<Button>(form, "button1");
+                bool menu_enabled = true;
+                form.BeginInvoke((Action)(() => menu_enabled = form.MainMenuStrip.Enabled));
+                form.BeginInvoke((Action)(() => button.PerformClick()));
+                form.BeginInvoke((Action)(() => form.Close()));
+                var result = Optimize(form);
+
+                Assert.False(menu_enabled);
+                Assert.False(form.IsDisposed);
+                Assert.Single(result.Split('\n'), l => l.StartsWith("Damage per round: "));
+                Assert.True(form.MainMenuStrip.Enabled && button.Enabled);
             }
         }
     }
