@@ -35,7 +35,7 @@ namespace KotOR
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.extToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.optimizeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.resultboxToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.clearToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -183,7 +183,7 @@ namespace KotOR
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileToolStripMenuItem,
-            this.extToolStripMenuItem,
+            this.toolsToolStripMenuItem,
             this.resultboxToolStripMenuItem,
             this.extrasToolStripMenuItem,
             this.enemiesToolStripMenuItem});
@@ -208,13 +208,13 @@ namespace KotOR
             this.exitToolStripMenuItem.Text = "Exit";
             this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
             // 
-            // extToolStripMenuItem
+            // toolsToolStripMenuItem
             // 
-            this.extToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.optimizeToolStripMenuItem});
-            this.extToolStripMenuItem.Name = "extToolStripMenuItem";
-            this.extToolStripMenuItem.Size = new System.Drawing.Size(44, 20);
-            this.extToolStripMenuItem.Text = "Tools";
+            this.toolsToolStripMenuItem.Name = "toolsToolStripMenuItem";
+            this.toolsToolStripMenuItem.Size = new System.Drawing.Size(44, 20);
+            this.toolsToolStripMenuItem.Text = "Tools";
             // 
             // optimizeToolStripMenuItem
             // 
@@ -1610,7 +1610,7 @@ namespace KotOR
         private System.Windows.Forms.CheckBox Dark_Side_CheckBox;
         private System.Windows.Forms.CheckBox Droid_CheckBox;
         private System.Windows.Forms.RichTextBox ResultBox;
-        private System.Windows.Forms.ToolStripMenuItem extToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem toolsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem optimizeToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem resultboxToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem clearToolStripMenuItem;
