@@ -1701,10 +1701,8 @@ namespace KotOR
 
         private void darthMalakToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int out_def = 38;
-
             Toughness_CheckBox.Checked = true;
-            Defense_UpDown.Value = out_def;
+            Defense_UpDown.Value = 38;
             Dark_Side_CheckBox.Checked = true;
             Droid_CheckBox.Checked = false;
         }
@@ -1713,28 +1711,19 @@ namespace KotOR
         {
             int max_level = 20;
 
-            decimal jed_lv; decimal bas_lv; decimal max_lv = max_level;
-            jed_lv = Jedi_Level_UpDown.Value;
-
-            if (Base_Level_UpDown.Value + jed_lv > max_lv)
+            if (Base_Level_UpDown.Value + Jedi_Level_UpDown.Value > max_level)
             {
-                bas_lv = Base_Level_UpDown.Value;
-                jed_lv = (decimal)max_level - bas_lv;
-                Jedi_Level_UpDown.Value = jed_lv;
+                Jedi_Level_UpDown.Value = max_level - Base_Level_UpDown.Value;
             }
         }
 
         private void Jedi_Level_UpDown_ValueChanged(object sender, EventArgs e)
         {
             int max_level = 20;
-            decimal jed_lv; decimal bas_lv; decimal max_lv = max_level;
-            jed_lv = Jedi_Level_UpDown.Value;
 
-            if (Base_Level_UpDown.Value + jed_lv > max_lv)
+            if (Base_Level_UpDown.Value + Jedi_Level_UpDown.Value > max_level)
             {
-                bas_lv = Jedi_Level_UpDown.Value;
-                jed_lv = (decimal)max_level - bas_lv;
-                Base_Level_UpDown.Value = jed_lv;
+                Base_Level_UpDown.Value = max_level - Jedi_Level_UpDown.Value;
             }
         }
 
