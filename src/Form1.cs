@@ -1045,16 +1045,16 @@ namespace KotOR
             groupBox8.Enabled = false;
         }
 
-        private void my_restore_groupboxes(bool[] array)
+        private void my_restore_groupboxes(bool[] groupbox_states)
         {
-            groupBox1.Enabled = array[0];
-            groupBox2.Enabled = array[1];
-            groupBox3.Enabled = array[2];
-            groupBox4.Enabled = array[3];
-            groupBox5.Enabled = array[4];
-            groupBox6.Enabled = array[5];
-            groupBox7.Enabled = array[6];
-            groupBox8.Enabled = array[7];
+            groupBox1.Enabled = groupbox_states[0];
+            groupBox2.Enabled = groupbox_states[1];
+            groupBox3.Enabled = groupbox_states[2];
+            groupBox4.Enabled = groupbox_states[3];
+            groupBox5.Enabled = groupbox_states[4];
+            groupBox6.Enabled = groupbox_states[5];
+            groupBox7.Enabled = groupbox_states[6];
+            groupBox8.Enabled = groupbox_states[7];
         }
 
         private void my_get_crystal_numbers(ref int mh_left, ref int mh_base, ref int mh_right, ref int oh_left, ref int oh_base, ref int oh_right)
